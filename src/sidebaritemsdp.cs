@@ -185,8 +185,7 @@ namespace GeneXus.Programs {
 			Gxm1sidebaritems.gxTpr_Sidebarsubitems.Add(Gxm3sidebaritems_sidebarsubitems, 0);
 			Gxm3sidebaritems_sidebarsubitems.gxTpr_Id = "Textblock";
 			Gxm3sidebaritems_sidebarsubitems.gxTpr_Title = "Textblock";
-			// This link name has no .aspx suffix, unlike the other targets.
-			Gxm3sidebaritems_sidebarsubitems.gxTpr_Target = formatLink("TextblockUnanimo") ;
+			Gxm3sidebaritems_sidebarsubitems.gxTpr_Target = formatLink("textblockunanimo.aspx") ;
 			// Second group. The variable is replaced, so the first group's entries stay with the
 			// first group.
 			Gxm1sidebaritems = new SdtSidebarItems_SidebarItem(context);
